@@ -279,6 +279,8 @@ namespace PSTConverterWizard
 
         int currentStep = 1;
 
+        delegate void delegSetLabelText(int currentStep);
+
         Stopwatch stopwatch = new Stopwatch();
 
         private System.ComponentModel.IContainer components = null;
@@ -521,6 +523,17 @@ namespace PSTConverterWizard
                 }
             }
             catch { }
+        }
+
+        /// <summary>
+        /// Fills the output format list with the formats the window holds writers for and selects
+        /// the first. The list is cleared first, because step 4 reloads it each time it is shown.
+        /// </summary>
+        private void LoadOutputFormats()
+        {
+            cmbOutputFormat.Items.Clear();
+            cmbOutputFormat.Items.AddRange(new object[] { "PST", "MBOX", "PDF" });
+            cmbOutputFormat.SelectedIndex = 0;
         }
 
 
