@@ -538,5 +538,47 @@ namespace PSTConverterWizard
 
 
         #endregion
+
+        #region Events
+
+        /// <summary>
+        /// Checks the installed edition for the title and purchase buttons, then leaves the
+        /// getting-ready page for the source page.
+        /// </summary>
+        private void MainWindow_Load(object sender, EventArgs e)
+        {
+            GetRegInfo();
+            set_Label_Step(++currentStep);
+        }
+
+        /// <summary>
+        /// Puts the source path in the tree as its one root node and shows the tree.
+        /// </summary>
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            tvSelections.Nodes.Clear();
+            rootNode = tvSelections.Nodes.Add(txtMBoxPath.Text);
+            set_Label_Step(++currentStep);
+        }
+
+        /// <summary>
+        /// On the tree page, checking a node goes on to the conversion options.
+        /// </summary>
+        private void tvSelections_AfterCheck(object sender, TreeViewEventArgs e)
+        {
+            if (currentStep == 3 && e.Node.Checked)
+                set_Label_Step(++currentStep);
+        }
+
+        /// <summary>
+        /// One page back, but not back to the getting-ready page.
+        /// </summary>
+        private void btnSFConBack_Click(object sender, EventArgs e)
+        {
+            if (currentStep > 2)
+                set_Label_Step(--currentStep);
+        }
+
+        #endregion
     }
 }
