@@ -418,8 +418,9 @@ namespace PSTConverterWizard
         /// <param name="currentStep"></param>
         private void set_Label_Step(int currentStep)
         {
-            // Every exception, including any raised through Invoke, is swallowed. A failure
-            // partway through can leave the page with some controls switched and others not.
+            // Every exception, including any raised through Invoke, is written to the error log
+            // and swallowed. A failure partway through can leave the page with some controls
+            // switched and others not.
             try
             {
                 // The method can be called from worker threads. It re-enters itself on the UI
@@ -522,7 +523,10 @@ namespace PSTConverterWizard
 
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                fxLogEntry(ex.Message);
+            }
         }
 
         /// <summary>

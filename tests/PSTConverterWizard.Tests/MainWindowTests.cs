@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -116,6 +117,26 @@ namespace PSTConverterWizard.Tests
                 Assert.Equal(data, window.GetBytes(window.GetBytes(data, 10), 10));
                 Assert.Throws<OverflowException>(() => window.GetBytes(new byte[] { 0x41 }, 256));
             }
+        }
+
+        [Fact]
+        public void ErrorLogTakesAPageChangeFailureAndAppendsLaterEntries()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            string log = folder + PocomailConverter.Df.s_StrErrorLogFileName;
+            using (var window = new MainWindow())
+            {
+                window.strInstallationPath = folder;
+                typeof(MainWindow).GetField("btnStop", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(window, null);
+                SetLabelStep(window, 1);
+                string failure = File.ReadAllLines(log).Single();
+                Assert.Contains("not set to an instance of an object", failure);
+
+                typeof(MainWindow).GetMethod("fxLogEntry", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, new object[] { "second entry" });
+                Assert.Equal(new[] { failure, "second entry" }, File.ReadAllLines(log));
+            }
+            Directory.Delete(folder, true);
         }
     }
 }
