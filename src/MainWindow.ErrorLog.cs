@@ -3,18 +3,17 @@ using System.Text;
 using System.Windows.Forms;
 using Domino;
 using System.IO;
-using A = System.Text.Encoding;
-using B = PocomailConverter.Df;
+using PocomailConverter;
 
 namespace PSTConverterWizard
 {
 	public partial class MainWindow : Form
 	{
+        ///<summary>
+        /// Logs the Exceptional Records in the error log file in the installation folder
+        /// </summary>
         void fxLogEntry(string strLogEntry)
         {
-            ///<summary>
-            /// Logs the Exceptional Records in the error log file in the installation folder
-            /// </summary>
             try
             {
                 StreamWriter Sw;
@@ -22,7 +21,7 @@ namespace PSTConverterWizard
                 FileInfo f_Info;
                 // Plain string concatenation, so the installation path must already end with a
                 // separator.
-                string strLogFileName = strInstallationPath + B.s_StrErrorLogFileName;
+                string strLogFileName = strInstallationPath + Df.s_StrErrorLogFileName;
                 f_Info = new FileInfo(strLogFileName);
                 //openning log file 
                 if (!f_Info.Exists)
