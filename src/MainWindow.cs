@@ -440,7 +440,7 @@ namespace PSTConverterWizard
                     switch (currentStep)
                     {
                         case 1:
-                            tcMain.TabPages[0].Text = ("Getting Ready....");
+                            tcMain.TabPages[0].Text = "Getting Ready....";
                             // The attribute mapping tab is taken out on steps 1 to 3. Step 4
                             // leaves the tab collection as it is.
                             tcMain.TabPages.Remove(tpAttributesMapping);
@@ -458,7 +458,7 @@ namespace PSTConverterWizard
                             btnStop.Visible = false;
                             break;
                         case 2:
-                            this.tcMain.TabPages[0].Text = ("Lotus Notes to Outlook Conversion");
+                            this.tcMain.TabPages[0].Text = "Lotus Notes to Outlook Conversion";
                             tcMain.TabPages.Remove(tpAttributesMapping);
                             btnMBoxBrowse.Visible = true;
                             pnlSource.Visible = true;
@@ -474,7 +474,7 @@ namespace PSTConverterWizard
                             btnStop.Visible = false;
                             break;
                         case 3:
-                            this.tcMain.TabPages[0].Text = ("Mailbox Migration to Outlook");
+                            this.tcMain.TabPages[0].Text = "Mailbox Migration to Outlook";
 
                             tcMain.TabPages.Remove(tpAttributesMapping);
                             tvSelections.Visible = true;
@@ -492,21 +492,21 @@ namespace PSTConverterWizard
 
                             // Steps 3 and 4 reset the caption to "Back", so a caption set to
                             // "Convert & Copy" on step 4 does not carry over.
-                            btnSFConBack.Text = ("Back");
+                            btnSFConBack.Text = "Back";
                             break;
                         case 4:
-                            this.tcMain.TabPages[0].Text = ("Select Folders to Export");
+                            this.tcMain.TabPages[0].Text = "Select Folders to Export";
                             pnlConversionOptions.Visible = true;
                             // Step 4 hides the tree but does not change gbConversionDetails or
                             // btnStop, so they keep whatever state the previous step left.
                             tvSelections.Visible = false;
-                            btnSFConBack.Text = ("Back");
+                            btnSFConBack.Text = "Back";
                             // The combined caption is offered only for source formats 24, 25 and
                             // 26, and only when the export-location box is checked.
                             if (iSourceFormat == 24 || iSourceFormat == 25 || iSourceFormat == 26)
                             {
                                 if (this.cbFPIRExportLocation.Checked == true)
-                                    btnSFConBack.Text = ("Convert & Copy");
+                                    btnSFConBack.Text = "Convert & Copy";
                             }
                             // The output formats are reloaded every time step 4 is shown. The
                             // split options are hidden afterwards, so they stay hidden whatever
